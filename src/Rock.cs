@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public partial class Rock : MonoBehaviour
+{
+    public float hiz = 300f;
+    void Start()
+    {
+        rigi = GetComponent<Rigidbody2D>();
+        // Spawns at a random x between -5 and 15 at height 10.
+        Vector2 vec = new Vector2(Random.Range(-5f, 15f), 10);
+        transform.position = vec;
+        // Equal negative force on both axes pushes the rock diagonally down and left.
+        rigi.AddForce(new Vector2(-1 * hiz, -1 * hiz));
+    }
+    private void OnCollisionEnter2D(Collision2D collision)
+    {
+        Destroy(Instantiate(patlamaEfekti, transform.position, Quaternion.identity),3);
+        Destroy(gameObject);
+    }
+}

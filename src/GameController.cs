@@ -3,6 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class GameController : MonoBehaviour
 {
+    public float zaman = 1f;
+    public GameObject GokTasi, bitisPNL;
     // Start is called before the first frame update
     void Start()
     {

@@ -3,6 +3,8 @@ using UnityEngine;
 public partial class Rock : MonoBehaviour
 {
     public float hiz = 300f;
+    Rigidbody2D rigi;
+    public GameObject patlamaEfekti;
     void Start()
     {
         rigi = GetComponent<Rigidbody2D>();

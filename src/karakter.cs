@@ -3,6 +3,11 @@ using UnityEngine;
 public partial class karakter : MonoBehaviour
 {
     public float hiz = 3f;
+    Rigidbody2D rigi;
+    bool zipla;
+    public SpriteRenderer resimYeri;
+    public Sprite[] resimler;
+    public GameController yonet;
     void Start()
     {
         rigi = GetComponent<Rigidbody2D>();

@@ -46,7 +46,7 @@ public partial class karakter : MonoBehaviour
             zipla = false;
         }
     }
-    private void OnCollisionEnter2D(Collision2D Collection)
+    private void OnCollisionEnter2D(Collision2D collision)
     {
         resimYeri.sprite = resimler[2];
         yonet.BitisPNLGoster();

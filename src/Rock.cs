@@ -9,8 +9,7 @@ public partial class Rock : MonoBehaviour
     {
         rigi = GetComponent<Rigidbody2D>();
         // Spawns at a random x between -5 and 15 at height 10.
-        Vector2 vec = new Vector2(Random.Range(-5f, 15f), 10);
-        transform.position = vec;
+        transform.position = new Vector2(Random.Range(-5f, 15f), 10);
         // Equal negative force on both axes pushes the rock diagonally down and left.
         rigi.AddForce(new Vector2(-1 * hiz, -1 * hiz));
     }

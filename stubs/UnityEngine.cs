@@ -47,7 +47,6 @@ public static class Time
     public static List<GameObject> scene = new();
     internal static List<(float at, System.Action action)> due = new();
     public static GameObject Add(GameObject obj) { scene.Add(obj); obj.SendMessage("Start"); return obj; }
-    // One frame: Update and FixedUpdate on the scene's scripts, then what is due.
     public static void Frame()
     {
         time += deltaTime;
